@@ -30,8 +30,8 @@ public class BackgroundResizer : MonoBehaviour
 
         // Each axis is scaled on its own, so the sprite fills the view exactly and may stretch
         // rather than keep its proportions.
-        float withScale = worldScreenWidth / width;
-        transform.localScale = new Vector3(withScale, 
+        float widthScale = worldScreenWidth / width;
+        transform.localScale = new Vector3(widthScale, 
                                               transform.localScale.y, 
                                               transform.localScale.z
                                               );
